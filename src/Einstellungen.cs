@@ -264,6 +264,7 @@ namespace SM_UniSens_E_Tool
         /// settings block. Field order, field types and the SizeConst array lengths must not
         /// change, or every later offset and the checksum position shift.
         /// </summary>
+        [Serializable()]
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
         public struct struct_Einstellungen
         {

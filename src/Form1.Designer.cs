@@ -2,6 +2,23 @@ namespace SM_UniSens_E_Tool
 {
     partial class Form1
     {
+        /// <summary>
+        /// Designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Releases the resources in use.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -2206,5 +2223,173 @@ namespace SM_UniSens_E_Tool
             this.groupBox4.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Button btnUniDisplay;
+        private System.Windows.Forms.Button btnEinstDefault;
+        private System.Windows.Forms.Button btnEinstLaden;
+        private System.Windows.Forms.Button btnEinstSichern;
+        private System.Windows.Forms.NumericUpDown numericUpDownMotorpole;
+        private System.Windows.Forms.NumericUpDown numericUpDownGetriebeFaktor;
+        private System.Windows.Forms.ComboBox comboBoxMin_Max_per_Rx;
+        private System.Windows.Forms.NumericUpDown numericUpDownVarioSchwelle_Steigen;
+        private System.Windows.Forms.ComboBox comboBoxVarioTon;
+        private System.Windows.Forms.GroupBox groupBoxM_Link_Adressen;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseRestkapazitaet;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseEnergie;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseHoehengewinn;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseVario;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseHoehe;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseKapazitaet;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseDrehzahl;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseStrom;
+        private System.Windows.Forms.ComboBox comboBoxMLinkAdresseSpannung;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.NumericUpDown numericUpDownRxSpannung;
+        private System.Windows.Forms.NumericUpDown numericUpDownSpannung;
+        private System.Windows.Forms.NumericUpDown numericUpDownStartSpannung;
+        private System.Windows.Forms.NumericUpDown numericUpDownHoehe;
+        private System.Windows.Forms.NumericUpDown numericUpDownKapazitaet;
+        private System.Windows.Forms.NumericUpDown numericUpDownStrom;
+        private System.Windows.Forms.CheckBox checkBoxRxSpannung;
+        private System.Windows.Forms.CheckBox checkBoxHoehe;
+        private System.Windows.Forms.CheckBox checkBoxKapazitaet;
+        private System.Windows.Forms.CheckBox checkBoxSpannung;
+        private System.Windows.Forms.CheckBox checkBoxStrom;
+        private System.Windows.Forms.CheckBox checkBoxStartSpannung;
+        private System.Windows.Forms.ComboBox comboBoxStromrichtung;
+        private System.Windows.Forms.Button btnCOM_Scannen;
+        private System.Windows.Forms.CheckBox checkBoxSearchForOnlineUpdate;
+        private System.Windows.Forms.CheckBox checkBoxSearchForFirmwareUpdate;
+        private System.Windows.Forms.Button btnVerbinden;
+        private System.Windows.Forms.Panel panel_Geraete_Status;
+        private System.Windows.Forms.Label label_Bootloader_Version;
+        private System.Windows.Forms.Label label_Firmware_Version;
+        private System.Windows.Forms.Label label_Hardware_Version;
+        private System.Windows.Forms.Label label_Seriennummer;
+        private System.Windows.Forms.Label label_Geraet;
+        private System.Windows.Forms.TextBox Memo1;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.ComboBox CCommPort;
+        private System.Windows.Forms.Button button_Programmieren;
+        private System.Windows.Forms.Button btnSearchFirmwareUpdate;
+        private System.Windows.Forms.Button BPicSource;
+        private System.Windows.Forms.NumericUpDown numericUpDownVarioSchwelle_Sinken;
+        private System.Windows.Forms.Button btnRunUpdateInteractive;
+        private System.Windows.Forms.ComboBox comboBoxTelemetrie_Auswahl;
+        private System.Windows.Forms.ComboBox comboBoxKapazitaetsmessung;
+        private System.Windows.Forms.ComboBox comboBoxStromoffset_Modus;
+        private System.Windows.Forms.ComboBox comboBoxVarioausbeiMotor;
+        private System.Windows.Forms.NumericUpDown numericUpDownrpmmin;
+        private System.Windows.Forms.CheckBox checkBoxrpmmin;
+        private System.Windows.Forms.NumericUpDown numericUpDownrpmmax;
+        private System.Windows.Forms.CheckBox checkBoxrpmmax;
+        private System.Windows.Forms.NumericUpDown numericUpDownSpektrumNummer;
+        private System.Windows.Forms.ComboBox comboBoxVarioFilter;
+        private System.Windows.Forms.NumericUpDown numericUpDownFrSky_Adresse;
+        private System.Windows.Forms.CheckBox checkBoxRobbe_T_Box;
+        private System.Windows.Forms.CheckBox checkBoxfixe_Seriennummer;
+        private System.Windows.Forms.Button btnEinstDateiSpeichern;
+        private System.Windows.Forms.Button btnEinstDateiLaden;
+        private System.Windows.Forms.ComboBox comboBoxsanftesNullen;
+        private System.Windows.Forms.ComboBox comboBoxSprache;
+        private System.Windows.Forms.Label labelBlinksignal;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPageEinstellungen;
+        private System.Windows.Forms.GroupBox groupBoxAllgemein;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.NumericUpDown numericUpDownVario_Faktor;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.GroupBox groupBoxAlarme;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.GroupBox groupBoxTelemetrie_Auswahl;
+        private System.Windows.Forms.Label labelFrSky_ID;
+        private System.Windows.Forms.Label labelFutabaSlots;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.GroupBox groupBoxSpektrumWerte;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.CheckBox checkBoxSpektrum1;
+        private System.Windows.Forms.CheckBox checkBoxSpektrum2;
+        private System.Windows.Forms.CheckBox checkBoxSpektrum3;
+        private System.Windows.Forms.GroupBox groupBoxJetiEXWerte;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX14;
+        private System.Windows.Forms.Label labelJetiEXWerteaktiviert;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX13;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX12;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX11;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX10;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX9;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX8;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX7;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX6;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX5;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX4;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX3;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX2;
+        private System.Windows.Forms.CheckBox checkBoxJetiEX1;
+        private System.Windows.Forms.TabPage tabPageUpdate;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label_Datei_Version;
+        private System.Windows.Forms.Label label_Datei_Geraete_String;
+        private System.Windows.Forms.TextBox EPicSource;
+        private System.Windows.Forms.TabPage tabPageCOM;
+        private System.Windows.Forms.RichTextBox textBox1;
+        private System.Windows.Forms.RichTextBox richTextBox1;
+        private System.Windows.Forms.RichTextBox richTextBox_Hinweis_Stromversorgung;
+        private System.Windows.Forms.Button btnMinus;
+        private System.Windows.Forms.Button btnEnt;
+        private System.Windows.Forms.Button btnPlus;
+        private System.Windows.Forms.Button btnEsc;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.TabPage tabPageInfo;
+        private System.Windows.Forms.GroupBox groupBoxProgrammeinstellungen;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.RadioButton radioButtonDeutsch;
+        private System.Windows.Forms.RadioButton radioButtonAutoSprache;
+        private System.Windows.Forms.RadioButton radioButtonEnglisch;
+        private System.Windows.Forms.Label SM_weblink;
+        private System.Windows.Forms.Label labelProductName;
+        private System.Windows.Forms.Label labelVersion;
+        private System.Windows.Forms.PictureBox logoPictureBox;
+        private System.Windows.Forms.Label labelCopyright;
+        private System.Windows.Forms.TextBox textBoxBeschreibung;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.Label label_Prozent;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private updateSystemDotNet.updateController upctrlMain;
     }
 }
