@@ -871,7 +871,15 @@ namespace SM_UniSens_E_Tool
         {
             try
             {
-                Process.Start(SM_weblink.Text);
+                try
+                {
+                    Process.Start(SM_weblink.Text);
+                }
+                catch (Win32Exception)
+                {
+                    // Mono on Linux cannot shell-execute an address; xdg-open opens it there.
+                    Process.Start("xdg-open", SM_weblink.Text);
+                }
             }
             catch (Exception ex)
             {
