@@ -258,6 +258,7 @@ namespace SM_UniSens_E_Tool
                 a.Key.Checked = (e.u16_Telemetrie_Alarme & (int)a.Value) != 0;
             // A set bit hides that Jeti EX value.
             BitsAnzeigen(jetiEX, ~e.u32_Jeti_EX_Ausblenden);
+            JetiEXZaehlen();
             BitsAnzeigen(spektrum, e.u8_Spektrum_Sensoren);
             checkBoxfixe_Seriennummer.Checked = e.u8_fixe_Seriennummer != 0;
             checkBoxRobbe_T_Box.Checked = e.u8_Robbe_T_Box != 0;
@@ -623,6 +624,17 @@ namespace SM_UniSens_E_Tool
                 return;
             e.Handled = e.SuppressKeyPress = true;
             Taste(taste);
+        }
+
+        /// <summary>
+        /// Enter and Escape are dialog keys that a focused button takes before KeyDown sees
+        /// them; so every key goes to Form1_KeyDown first.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            KeyEventArgs e = new KeyEventArgs(keyData);
+            Form1_KeyDown(this, e);
+            return e.Handled || base.ProcessCmdKey(ref msg, keyData);
         }
 
         #endregion

@@ -132,6 +132,7 @@ namespace SM_UniSens_E_Tool.Tests
             Einstellungen.struct_Einstellungen s = f.Einstellungen().Einstellung;
             s.u16_Telemetrie_Alarme = (UInt16)(Einstellungen.TelemetrieAlarme.STROM | Einstellungen.TelemetrieAlarme.ZELLENSPANNUNG
                 | Einstellungen.TelemetrieAlarme.RPM_MAX);
+            s.u16_Telemetrie_Auswahl = 6;
             s.u32_Jeti_EX_Ausblenden = 0x80000002;
             s.u8_Spektrum_Sensoren = 5;
             Anzeigen(f, s);

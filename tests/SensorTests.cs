@@ -70,7 +70,7 @@ namespace SM_UniSens_E_Tool.Tests
             Assert.AreEqual("Motorpole", zeilen[0]);
             int pole = int.Parse(zeilen[1]);
             int neu = pole < 42 ? pole + 2 : pole - 2;
-            f.Rufe("Form1_KeyDown", f, new KeyEventArgs(pole < 42 ? Keys.Add : Keys.Subtract));
+            f.Rufe("ProcessCmdKey", new Message(), pole < 42 ? Keys.Add : Keys.Subtract);
             Assert.AreEqual("Motorpole\n" + neu, anzeige.Text);
             f.Klick("btnUniDisplay");
             f.Klick("btnEinstLaden");
