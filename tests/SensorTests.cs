@@ -1,5 +1,8 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -36,6 +39,16 @@ namespace SM_UniSens_E_Tool.Tests
             Assert.AreEqual("Bootloader: 1.0", f.Feld<Label>("label_Bootloader_Version").Text);
             StringAssert.Contains("Verbunden mit UniSens-E", f.Feld<TextBox>("Memo1").Text);
             f.Klick("btnVerbinden");
+            Assert.AreEqual("Gerät: -", f.Feld<Label>("label_Geraet").Text);
+
+            // A port that nothing answers on: a message after the time-out, still not connected.
+            Process stumm = Process.Start("socat", "pty,raw,echo=0,link=/tmp/unisens-stumm pty,raw,echo=0");
+            for (int i = 0; i < 50 && !File.Exists("/tmp/unisens-stumm"); i++)
+                Thread.Sleep(100);
+            f.Feld<ComboBox>("CCommPort").Text = "/tmp/unisens-stumm";
+            StringAssert.StartsWith("Keine Verbindung über /tmp/unisens-stumm", Ui.Meldungen(delegate { f.Klick("btnVerbinden"); })[0]);
+            stumm.Kill();
+            Assert.AreEqual(Color.Red, f.Feld<Label>("labelBlinksignal").BackColor);
             Assert.AreEqual("Gerät: -", f.Feld<Label>("label_Geraet").Text);
             f.Schliessen();
         }
