@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -43,15 +44,13 @@ namespace SM_UniSens_E_Tool.Tests
             string pfad = Path.Combine(Ui.NeuerOrdner(), "test.ein");
             f.Rufe("DateiSpeichern", pfad);
             Assert.IsFalse(f.Einstellungen().Changed);
-            Assert.AreEqual(Marshal_Groesse, new FileInfo(pfad).Length);
+            Assert.AreEqual(Marshal.SizeOf(typeof(Einstellungen.struct_Einstellungen)), new FileInfo(pfad).Length);
             f.Klick("btnEinstDefault");
             f.Rufe("DateiLaden", pfad);
             f.IstGeaendert();
             Assert.AreEqual(Path.GetDirectoryName(pfad), f.Einstellungen().ImportDir);
             f.Schliessen();
         }
-
-        const int Marshal_Groesse = 192;
 
         [Test]
         public void J8_zu_kurze_Datei_gibt_Meldung_und_aendert_nichts()
