@@ -54,11 +54,16 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J4_J5_Schreiben_Standardwerte_Lesen_gibt_die_Aenderungen_zurueck()
+        public void J4_J5_Lesen_vom_frischen_Sensor_dann_Schreiben_Standardwerte_Lesen_gibt_die_Aenderungen_zurueck()
         {
             Form1 f = Ui.Start();
             CollectionAssert.AreEqual(new[] { "Keine Verbindung zum Sensor." }, Ui.Meldungen(delegate { f.Klick("btnEinstLaden"); }));
+            // A freshly started stand-in, as a new user meets it: J10 has already changed the
+            // block of the one tests/run started, so the stand-in is started anew here.
+            Process.Start("bash", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../stubs/sensor/start")).WaitForExit();
             f.Verbinden();
+            CollectionAssert.IsEmpty(Ui.Meldungen(delegate { f.Klick("btnEinstLaden"); }));
+            Assert.AreEqual(14m, f.Feld<NumericUpDown>("numericUpDownMotorpole").Value);
             f.Aendern();
             f.Klick("btnEinstSichern");
             StringAssert.Contains("vom Sensor bestätigt", f.Feld<TextBox>("Memo1").Text);

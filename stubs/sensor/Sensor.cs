@@ -39,6 +39,9 @@ class Sensor
 
     static void Main(string[] args)
     {
+        for (int i = 0; i < 8; i++)
+            block[132 + i] = (byte)(i + 1);   // M-Link addresses, before Setze computes the CRC
+        block[158] = 9;
         Setze(8, 14);      // motor poles
         Setze(10, 100);    // gear ratio 1.00
         Setze(12, 2);      // vario thresholds 0.2 m/s
@@ -49,9 +52,6 @@ class Sensor
             Setze(80 + 2 * i, alarme[i]);
         for (int i = 0; i < 17; i++)
             Setze(44 + 2 * i, i + 1);    // i16_A, which the program shows nowhere
-        for (int i = 0; i < 8; i++)
-            block[132 + i] = (byte)(i + 1);   // M-Link addresses
-        block[158] = 9;
 
         port = new SerialPort(args[0], 38400, Parity.None, 8, StopBits.One);
         port.Open();
