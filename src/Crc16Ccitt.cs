@@ -3,13 +3,11 @@ using System;
 namespace SM_UniSens_E_Tool
 {
     /// <summary>
-    /// Start values of the CRC16-CCITT register.
+    /// Start value of the CRC16-CCITT register.
     /// </summary>
     public enum InitialCrcValue
     {
-        Zeros = 0x0000,
-        NonZero1 = 0xffff,
-        NonZero2 = 0x1D0F
+        Zeros = 0x0000
     }
 
     /// <summary>

@@ -33,7 +33,6 @@ namespace SM_UniSens_E_Tool.Tests
         {
             byte[] daten = Encoding.ASCII.GetBytes("123456789");
             Assert.AreEqual(0x31C3, new Crc16Ccitt(InitialCrcValue.Zeros).ComputeChecksum(daten));
-            Assert.AreEqual(0x29B1, new Crc16Ccitt(InitialCrcValue.NonZero1).ComputeChecksum(daten));
         }
 
         static Einstellungen Beispiel()
