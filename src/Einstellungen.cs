@@ -338,14 +338,16 @@ namespace SM_UniSens_E_Tool
         }
 
         /// <summary>
-        /// Puffer must hold at least a full struct; a shorter buffer makes BlockCopy throw, which
-        /// ends up as a null result. A checksum mismatch shows a message and also returns null.
+        /// Puffer must hold at least a full struct; a shorter buffer gives a null result before
+        /// anything is read from it. A checksum mismatch shows a message and also returns null.
         /// </summary>
         public Einstellungen convert(Einstellungen myEinstellungen, byte[] Puffer)
         {
             try
             {
                 int size = Marshal.SizeOf(typeof(struct_Einstellungen));
+                if (Puffer.Length < size)
+                    return null;
                 // Pinning keeps the array at a fixed address while PtrToStructure reads from it.
                 GCHandle gch = GCHandle.Alloc(Puffer, GCHandleType.Pinned);
                 myEinstellungen.Einstellung =
@@ -383,10 +385,10 @@ namespace SM_UniSens_E_Tool
         /// </summary>
         public Einstellungen readfile(Einstellungen myEinstellungen, string Pfad)
         {
+            FileStream fs = null;
             try
             {
-                FileStream fs;
-                fs = new FileStream(Pfad, FileMode.Open);
+                fs = new FileStream(Pfad, FileMode.Open, FileAccess.Read);
 
                 int size = Marshal.SizeOf(typeof(struct_Einstellungen));
                 byte[] Puffer = new byte[size];
@@ -431,6 +433,11 @@ namespace SM_UniSens_E_Tool
             {
                 return null;
             }
+            finally
+            {
+                if (fs != null)
+                    fs.Close();
+            }
             return myEinstellungen;
         }
 
@@ -441,9 +448,9 @@ namespace SM_UniSens_E_Tool
         /// </summary>
         public Boolean writefile(Einstellungen myEinstellungen, string Pfad)
         {
+            FileStream fs = null;
             try
             {
-                FileStream fs;
                 fs = new FileStream(Pfad, FileMode.Create);
 
                 BinaryWriter bw = new BinaryWriter(fs);
@@ -475,6 +482,11 @@ namespace SM_UniSens_E_Tool
             catch (Exception e)
             {
                 return false;
+            }
+            finally
+            {
+                if (fs != null)
+                    fs.Close();
             }
 
             return true;
