@@ -16,7 +16,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J6_Standardwerte_sind_die_Anfangswerte_des_Designers()
+        public void Standardwerte_sind_die_Anfangswerte_des_Designers()
         {
             Form1 f = Ui.Start();
             f.Aendern();
@@ -36,7 +36,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J7_J8_Datei_speichern_und_nach_Standardwerten_wieder_laden()
+        public void Datei_speichern_und_nach_Standardwerten_wieder_laden()
         {
             Form1 f = Ui.Start();
             f.Aendern();
@@ -53,7 +53,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J8_zu_kurze_Datei_gibt_Meldung_und_aendert_nichts()
+        public void Zu_kurze_Datei_gibt_Meldung_und_aendert_nichts()
         {
             Form1 f = Ui.Start();
             f.Aendern();
@@ -65,7 +65,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J9_Telemetrie_zeigt_nur_ihre_Gruppe_und_Aenderung_setzt_Changed()
+        public void Telemetrie_zeigt_nur_ihre_Gruppe_und_Aenderung_setzt_Changed()
         {
             Form1 f = Ui.Start();
             Assert.IsFalse(f.Einstellungen().Changed);

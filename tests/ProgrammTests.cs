@@ -11,7 +11,7 @@ namespace SM_UniSens_E_Tool.Tests
     public class ProgrammTests
     {
         [Test]
-        public void J17_Programmeinstellungen_beim_Schliessen_gesichert_und_beim_Start_gelesen()
+        public void Programmeinstellungen_beim_Schliessen_gesichert_und_beim_Start_gelesen()
         {
             string ordner = Ui.NeuerOrdner();
             Form1 f = Ui.Start(ordner);
@@ -37,7 +37,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J15_Englisch_wechselt_Texte_und_Optionen_und_behaelt_die_Auswahl()
+        public void Englisch_wechselt_Texte_und_Optionen_und_behaelt_die_Auswahl()
         {
             Form1 f = Ui.Start();
             f.Feld<ComboBox>("comboBoxVarioTon").SelectedIndex = 2;
@@ -54,7 +54,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J14_Update_Suche_meldet_neue_Version_aktuell_und_Fehler()
+        public void Update_Suche_meldet_neue_Version_aktuell_und_Fehler()
         {
             Form1 f = Ui.Start();
             updateController update = f.Feld<updateController>("upctrlMain");
@@ -72,7 +72,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J16_Link_oeffnet_die_Adresse_im_Browser()
+        public void Link_oeffnet_die_Adresse_im_Browser()
         {
             string ordner = Ui.NeuerOrdner();
             File.WriteAllText(Path.Combine(ordner, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"$(dirname \"$0\")/geoeffnet\"\n");

@@ -17,7 +17,7 @@ namespace SM_UniSens_E_Tool.Tests
         static readonly string Beispiel = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../stubs/server/firmware/UniSens-E_1.30.fw");
 
         [Test]
-        public void J2_Suche_listet_den_Port_des_Sensors()
+        public void Suche_listet_den_Port_des_Sensors()
         {
             Form1 f = Ui.Start();
             f.Klick("btnCOM_Scannen");
@@ -26,7 +26,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J3_Verbinden_fuellt_den_Status_ohne_Port_eine_Meldung()
+        public void Verbinden_fuellt_den_Status_ohne_Port_eine_Meldung()
         {
             Form1 f = Ui.Start();
             CollectionAssert.AreEqual(new[] { "Bitte zuerst einen Port wählen." }, Ui.Meldungen(delegate { f.Klick("btnVerbinden"); }));
@@ -54,12 +54,12 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J4_J5_Lesen_vom_frischen_Sensor_dann_Schreiben_Standardwerte_Lesen_gibt_die_Aenderungen_zurueck()
+        public void Lesen_vom_frischen_Sensor_dann_Schreiben_Standardwerte_Lesen_gibt_die_Aenderungen_zurueck()
         {
             Form1 f = Ui.Start();
             CollectionAssert.AreEqual(new[] { "Keine Verbindung zum Sensor." }, Ui.Meldungen(delegate { f.Klick("btnEinstLaden"); }));
-            // A freshly started stand-in, as a new user meets it: J10 has already changed the
-            // block of the one tests/run started, so the stand-in is started anew here.
+            // A freshly started stand-in, as a new user meets it: other tests change the block
+            // of the one tests/run started, so the stand-in is started anew here.
             Process.Start("bash", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../stubs/sensor/start")).WaitForExit();
             f.Verbinden();
             CollectionAssert.IsEmpty(Ui.Meldungen(delegate { f.Klick("btnEinstLaden"); }));
@@ -76,7 +76,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J10_UniDisplay_Taste_aendert_die_Anzeige_und_den_Wert_im_Sensor()
+        public void UniDisplay_Taste_aendert_die_Anzeige_und_den_Wert_im_Sensor()
         {
             Form1 f = Ui.Start();
             f.Verbinden();
@@ -97,7 +97,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J11_Firmware_Datei_waehlen_und_keine_Firmware_Datei()
+        public void Firmware_Datei_waehlen_und_keine_Firmware_Datei()
         {
             Form1 f = Ui.Start();
             f.Rufe("FirmwareDateiWaehlen", Beispiel);
@@ -113,7 +113,7 @@ namespace SM_UniSens_E_Tool.Tests
         }
 
         [Test]
-        public void J12_Programmieren_laesst_den_Sensor_die_Version_der_Datei_melden()
+        public void Programmieren_laesst_den_Sensor_die_Version_der_Datei_melden()
         {
             Form1 f = Ui.Start();
             f.Verbinden();

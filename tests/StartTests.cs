@@ -9,7 +9,7 @@ namespace SM_UniSens_E_Tool.Tests
     public class StartTests
     {
         [Test]
-        public void J1_Fenster_zeigt_Tabs_Optionen_und_Info_aus_den_Ressourcen()
+        public void Fenster_zeigt_Tabs_Optionen_und_Info_aus_den_Ressourcen()
         {
             Form1 f = Ui.Start();
             StringBuilder tabs = new StringBuilder();
